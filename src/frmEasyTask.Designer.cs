@@ -806,7 +806,7 @@ namespace EasyTask_Manager
             // 
             // txtPreviewDueDate
             // 
-            this.txtPreviewDueDate.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actionsBindingSource, "dueDate", true));
+            this.txtPreviewDueDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.actionsBindingSource, "dueDate", true));
             this.txtPreviewDueDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtPreviewDueDate.Location = new System.Drawing.Point(303, 34);
             this.txtPreviewDueDate.Name = "txtPreviewDueDate";
@@ -815,7 +815,7 @@ namespace EasyTask_Manager
             // 
             // txtPreviewCalDate
             // 
-            this.txtPreviewCalDate.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actionsBindingSource, "calDate", true));
+            this.txtPreviewCalDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.actionsBindingSource, "calDate", true));
             this.txtPreviewCalDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.txtPreviewCalDate.Location = new System.Drawing.Point(67, 34);
             this.txtPreviewCalDate.Name = "txtPreviewCalDate";
