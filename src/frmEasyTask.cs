@@ -1817,7 +1817,7 @@ namespace EasyTask_Manager
 
                 String target = targetNode.Parent.Text;
 
-                if (target == "Categories" && targetNode.Name != "older" && targetNode.Name != "completed")
+                if (target == "Categories" && (targetNode.Name == "today" || targetNode.Name == "tomorrow"))
                 {
 
                     String act = (String)e.Data.GetData(typeof(System.String));
@@ -1829,7 +1829,7 @@ namespace EasyTask_Manager
                     resultRow = this.easyTaskDataSet.actions.FindByid(id2);
 
                     resultRow.BeginEdit();
-                    resultRow.calDate = Convert.ToDateTime(targetNode.Name);
+                    resultRow.calDate = DateTime.Today.AddDays(targetNode.Name == "today" ? 0 : 1);
                     resultRow.dateEntered = Today;
                     resultRow.EndEdit();
 
