@@ -1758,8 +1758,8 @@ namespace EasyTask_Manager
             }
 
 
-            this.easyTaskDataSet.AcceptChanges();
             actionsTableAdapter.Update(this.easyTaskDataSet.actions);
+            this.easyTaskDataSet.AcceptChanges();
 
             int xydki = this.easyTaskDataSet.actions.Count;
 
