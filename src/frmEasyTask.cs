@@ -3157,7 +3157,7 @@ namespace EasyTask_Manager
                 row = -1;
             }
 
-            if (row != -1)
+            if (row != -1 && dataGridView1[11, row].Value != null)
             {
                 if (dataGridView1[11, row].Value.ToString() == "" || dataGridView1[11, row].Value == null)
                 {
