@@ -92,12 +92,12 @@ namespace EasyTask_Manager.Tests
             });
             Call("syncPreferencesToolStripMenuItem_Click", null, EventArgs.Empty);
 
-            Settings.Default.Reload();
-            Assert.Equal("Context", Settings.Default.printer);
-            Assert.Equal("me@example.org", Settings.Default.syncID);
-            Assert.Equal("secret", Settings.Default.syncPWD);
-            Assert.Equal(CheckState.Checked, Settings.Default.syncEnabled);
-            Assert.Equal(CheckState.Unchecked, Settings.Default.syncEnableOutlook);
+            Settings next = new Settings();
+            Assert.Equal("Context", next.printer);
+            Assert.Equal("me@example.org", next.syncID);
+            Assert.Equal("secret", next.syncPWD);
+            Assert.Equal(CheckState.Checked, next.syncEnabled);
+            Assert.Equal(CheckState.Unchecked, next.syncEnableOutlook);
         }
 
         [Fact]
