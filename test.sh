@@ -3,7 +3,7 @@
 # under Mono on a virtual display. Arguments go to the xunit console runner (-method NAME, ...).
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! ldconfig -p | grep -q libsqlite3.so.0; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! ldconfig -p | grep libsqlite3.so.0 >/dev/null; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb libsqlite3-0
 fi

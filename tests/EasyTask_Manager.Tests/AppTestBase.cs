@@ -48,6 +48,7 @@ namespace EasyTask_Manager.Tests
                 OnUi(() => form.Dispose());
             }
             answers.Clear();
+            answered.Clear();
             Environment.CurrentDirectory = previousDirectory;
             Directory.Delete(dir, true);
         }
