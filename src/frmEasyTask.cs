@@ -20,6 +20,20 @@ namespace EasyTask_Manager
         public frmEasyTask()
         {
             InitializeComponent();
+            txtPreviewDueDate.DataBindings[0].Format += showNoDate;
+            txtPreviewCalDate.DataBindings[0].Format += showNoDate;
+        }
+
+        // An action without a date (DateTime.MinValue, as sync stores it, or empty) is before what a
+        // date picker takes, and Mono then stops the grid's binding: the picker keeps its date instead.
+        private void showNoDate(object sender, ConvertEventArgs e)
+        {
+            DateTimePicker picker = (DateTimePicker)((Binding)sender).Control;
+
+            if (!(e.Value is DateTime) || (DateTime)e.Value < picker.MinDate)
+            {
+                e.Value = picker.Value;
+            }
         }
 
 

@@ -66,13 +66,13 @@ namespace EasyTask_Manager.Tests
         {
             AddAction("paint", "Home", "None", DateTime.Today);
             Open();
-            postFromAnotherClient("N<:>buy milk<:>Shop<:>Errands<:>2<:>" + at(DateTime.Today.AddDays(2)) + "<:>" + at(DateTime.Today) + "<:>" + at(DateTime.Now) + "<:>two litres<:>D:1<:>\nO<:>Shop<:>Projects<:>\n");
+            postFromAnotherClient("N<:>buy milk<:>Shop<:>Errands<:>2<:>0000-00-00 00:00:00<:>" + at(DateTime.Today) + "<:>" + at(DateTime.Now) + "<:>two litres<:>D:1<:>\nO<:>Shop<:>Projects<:>\n");
 
             Call("syncNow");
 
             Assert.Equal("Projects", Node("Shop").Parent.Text);
             Assert.Equal(new[] { "buy milk" }, Pick("Shop"));
-            Assert.Equal(new object[] { "Errands", "two litres", "D1" }, Query("SELECT context, notes, extra1 FROM actions WHERE description = 'buy milk'").Rows[0].ItemArray);
+            Assert.Equal(new object[] { "Errands", "two litres", "D1", DateTime.MinValue }, Query("SELECT context, notes, extra1, dueDate FROM actions WHERE description = 'buy milk'").Rows[0].ItemArray);
             Assert.Equal(new[] { "paint" }, Pick("Home"));
         }
 
