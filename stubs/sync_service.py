@@ -102,10 +102,10 @@ class Handler(BaseHTTPRequestHandler):
         for name, value in urllib.parse.parse_qsl(url.query):
             values.setdefault(name, value)
         page = url.path.rsplit("/", 1)[-1]
+        if page not in ("importFileWindowsV2.php", "importFile2BADV2.php"):
+            return self.reply(404, "no such page\n")
         with lock:
             found = account(values.get("email", ""), values.get("password", ""))
-            if page not in ("importFileWindowsV2.php", "importFile2BADV2.php"):
-                return self.reply(404, "no such page\n")
             if found is None:
                 return self.reply(403, "wrong password\n")
             take(found, values["data"])
