@@ -696,8 +696,8 @@ namespace EasyTask_Manager.easyTaskDataSetTableAdapters {
                 columns = columns + ", " + column.ColumnName;
                 values = values + ", @" + column.ColumnName;
                 sets = sets + ", " + column.ColumnName + " = @" + column.ColumnName;
-                this._adapter.InsertCommand.Parameters.Add(Parameter(column, global::System.Data.DataRowVersion.Current));
-                this._adapter.UpdateCommand.Parameters.Add(Parameter(column, global::System.Data.DataRowVersion.Current));
+                this._adapter.InsertCommand.Parameters.Add(Parameter(column));
+                this._adapter.UpdateCommand.Parameters.Add(Parameter(column));
             }
             this._adapter.InsertCommand.CommandText = "INSERT INTO " + table.TableName + " (" + columns.Substring(2) + ") VALUES (" + values.Substring(2) + "); SELECT id" + columns + " FROM " + table.TableName + " WHERE (id = last_insert_rowid())";
             this._adapter.InsertCommand.UpdatedRowSource = global::System.Data.UpdateRowSource.FirstReturnedRecord;
@@ -708,7 +708,7 @@ namespace EasyTask_Manager.easyTaskDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private static global::Mono.Data.Sqlite.SqliteParameter Parameter(global::System.Data.DataColumn column, global::System.Data.DataRowVersion version) {
+        private static global::Mono.Data.Sqlite.SqliteParameter Parameter(global::System.Data.DataColumn column) {
             global::System.Data.DbType type = global::System.Data.DbType.String;
             if ((column.DataType == typeof(global::System.DateTime))) {
                 type = global::System.Data.DbType.DateTime;
@@ -716,7 +716,7 @@ namespace EasyTask_Manager.easyTaskDataSetTableAdapters {
             if ((column.DataType == typeof(short))) {
                 type = global::System.Data.DbType.Int16;
             }
-            return new global::Mono.Data.Sqlite.SqliteParameter("@" + column.ColumnName, type, column.ColumnName, version);
+            return new global::Mono.Data.Sqlite.SqliteParameter("@" + column.ColumnName, type, column.ColumnName);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
