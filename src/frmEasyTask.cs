@@ -1268,6 +1268,7 @@ namespace EasyTask_Manager
                 while ((Text = SW.ReadLine()) != null)
                 {
                         SWOutput.WriteLine(Text);
+                        tempExp2 = tempExp2 + Text + '\n';
                 }
 
                 SW.Close();
@@ -1490,6 +1491,7 @@ namespace EasyTask_Manager
 
                                             dv[rowlookup]["notes"] = sweat;
                                             dv[rowlookup]["context"] = contextStr;
+                                            dv[rowlookup]["impor"] = impor;
 
                                             dv[rowlookup]["extra1"] = extra1;
 
@@ -1597,8 +1599,7 @@ namespace EasyTask_Manager
                                     if (rowlookup > -1)
                                     {
 
-                                        rowlookup = actionsBindingSource.Find("description", words[1]);
-                                        actionsBindingSource.RemoveAt(rowlookup);
+                                        dv[rowlookup].Delete();
                                         actionsBindingSource.EndEdit();
                                         actionsTableAdapter.Update(this.easyTaskDataSet.actions);
 
@@ -1638,8 +1639,7 @@ namespace EasyTask_Manager
                                         completedTableAdapter.Fill(CompletedDataSet.completed);
 
 
-                                        rowlookup = actionsBindingSource.Find("description", words[1]);
-                                        actionsBindingSource.RemoveAt(rowlookup);
+                                        dv[rowlookup].Delete();
                                         actionsBindingSource.EndEdit();
                                         actionsTableAdapter.Update(this.easyTaskDataSet.actions);
 

@@ -49,10 +49,10 @@ namespace EasyTask_Manager.Tests
             base.Dispose();
         }
 
-        // What another device of the same account posts, as curl would.
-        private void postFromAnotherClient(String lines)
+        // What another device of the same account posts, as curl would, and what the service answers it.
+        private String postFromAnotherClient(String lines, String page = "importFileWindowsV2.php")
         {
-            new WebClient().UploadString("http://sync.taskvendor.example/etmonline/importFileWindowsV2.php",
+            return new WebClient().UploadString("http://sync.taskvendor.example/etmonline/" + page,
                 "email=" + account + "&password=secret&data=" + lines);
         }
 
@@ -83,6 +83,7 @@ namespace EasyTask_Manager.Tests
             AddAction("done", "Home", "None", DateTime.Today);
             AddAction("kept", "Home", "None", DateTime.Today);
             Open();
+            Pick("Inbox");
             postFromAnotherClient("D<:>old<:>Home<:>\nC<:>done<:>Home<:>\n");
 
             Call("syncNow");
@@ -94,16 +95,39 @@ namespace EasyTask_Manager.Tests
         }
 
         [Fact]
+        public void DeletedAndCompletedHereStayGoneAndTheServiceNoLongerHandsThemOut()
+        {
+            AddAction("old", "Home", "None", DateTime.Today);
+            AddAction("done", "Home", "None", DateTime.Today);
+            AddAction("kept", "Home", "None", DateTime.Today);
+            Open();
+            Call("syncNow");
+            Pick("Home");
+
+            Answer(Press(DialogResult.Yes));
+            Call("removeAction");
+            Call("completeAction");
+            Call("syncNow");
+
+            Assert.Equal(new object[] { "kept" }, Column(Query("SELECT description FROM actions")));
+            Assert.Equal(new object[] { "done" }, Column(Query("SELECT description FROM completed")));
+            String handedOut = postFromAnotherClient("", "importFile2BADV2.php");
+            Assert.Contains("T~kept~", handedOut);
+            Assert.DoesNotContain("T~old~", handedOut);
+            Assert.DoesNotContain("T~done~", handedOut);
+        }
+
+        [Fact]
         public void ANewerCopyFromAnotherClientUpdatesTheTask()
         {
             AddAction("call mom", "Home", "None", DateTime.Today);
             Open();
-            postFromAnotherClient("N<:>call mom<:>Family<:>Phone<:>3<:>" + at(DateTime.Today.AddDays(1)) + "<:>" + at(DateTime.Today.AddDays(1)) + "<:>" + at(DateTime.Now) + "<:>ask about Sunday<:>None<:>\n");
+            postFromAnotherClient("N<:>call mom<:>Family<:>Phone<:>1<:>" + at(DateTime.Today.AddDays(1)) + "<:>" + at(DateTime.Today.AddDays(1)) + "<:>" + at(DateTime.Now) + "<:>ask about Sunday<:>None<:>\n");
 
             Call("syncNow");
 
-            Assert.Equal(new object[] { "Family", "Phone", "ask about Sunday", DateTime.Today.AddDays(1) },
-                Query("SELECT project, context, notes, calDate FROM actions").Rows[0].ItemArray);
+            Assert.Equal(new object[] { "Family", "Phone", "ask about Sunday", DateTime.Today.AddDays(1), (short)1 },
+                Query("SELECT project, context, notes, calDate, impor FROM actions").Rows[0].ItemArray);
         }
 
         [Fact]
