@@ -565,10 +565,18 @@ namespace EasyTask_Manager
                     SW.WriteLine(writeData);
                     SW.Close();
 
-                    actionsBindingSource.RemoveCurrent();
+                    DataRow picked = ((DataRowView)dataGridView1.Rows[row].DataBoundItem).Row;
+                    picked.Delete();
                     actionsBindingSource.EndEdit();
 
-                    actionsTableAdapter.Update(this.easyTaskDataSet.actions);
+                    if (picked.Table == CompletedDataSet.completed)
+                    {
+                        completedTableAdapter.Update(CompletedDataSet.completed);
+                    }
+                    else
+                    {
+                        actionsTableAdapter.Update(this.easyTaskDataSet.actions);
+                    }
 
                 }
 
@@ -684,7 +692,7 @@ namespace EasyTask_Manager
         private void completeAction()
         {
 
-            if (dataGridView1.RowCount > 0)
+            if (dataGridView1.RowCount > 0 && selectedCategory != "completed")
             {
             
 
@@ -742,7 +750,7 @@ namespace EasyTask_Manager
                 SW.Close();
 
 
-                    actionsBindingSource.RemoveCurrent();
+                    ((DataRowView)dataGridView1.Rows[row].DataBoundItem).Delete();
                     actionsBindingSource.EndEdit();
 
                     actionsTableAdapter.Update(this.easyTaskDataSet.actions);

@@ -125,6 +125,25 @@ namespace EasyTask_Manager.Tests
         }
 
         [Fact]
+        public void InCompletedCompleteChangesNothingAndDeleteRemovesThePickedCompletedRow()
+        {
+            Sql("INSERT INTO completed (dueDate, description, project, context, impor, calDate, completed) VALUES (@p0, 'filed', 'Work', 'Phone', 1, @p0, @p0), (@p0, 'old task', 'Work', 'Phone', 1, @p0, @p0)", DateTime.Today);
+            AddAction("call plumber", "Home", "None", DateTime.Today);
+            Open();
+            Pick("Completed");
+            OnUi(() => Field<DataGridView>("dataGridView1").CurrentCell = Field<DataGridView>("dataGridView1")[2, 1]);
+
+            Call("completeAction");
+            Assert.Equal(1, Query("SELECT * FROM actions").Rows.Count);
+            Assert.Equal(2, Query("SELECT * FROM completed").Rows.Count);
+
+            Answer(Press(DialogResult.Yes));
+            Call("removeAction");
+            Assert.Equal(new object[] { "call plumber" }, Column(Query("SELECT description FROM actions")));
+            Assert.Equal(new object[] { "filed" }, Column(Query("SELECT description FROM completed")));
+        }
+
+        [Fact]
         public void RemoveActionDeletesTheRowAndLogsIt()
         {
             AddAction("paint", "Home", "None", DateTime.Today);
