@@ -1,11 +1,11 @@
 #!/usr/bin/env bash
-# Installs what is missing (Mono, Xvfb), builds the program and its tests, and runs the tests
+# Installs what is missing (Mono, Xvfb, xdotool), builds the program and its tests, and runs the tests
 # under Mono on a virtual display. Arguments go to the xunit console runner (-method NAME, ...).
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! ldconfig -p | grep libsqlite3.so.0 >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xdotool >/dev/null || ! ldconfig -p | grep libsqlite3.so.0 >/dev/null; then
     apt-get update
-    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb libsqlite3-0
+    DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb xdotool libsqlite3-0
 fi
 dotnet build tests/EasyTask_Manager.Tests/EasyTask_Manager.Tests.csproj
 out=tests/EasyTask_Manager.Tests/bin/Debug/net48

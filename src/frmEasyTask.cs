@@ -1965,10 +1965,10 @@ namespace EasyTask_Manager
 
 
 
-                if (e.Clicks.ToString() != "2" && e.Y > 24 && e.Button == MouseButtons.Left)
-                {
+                int row = dataGridView1.HitTest(e.X, e.Y).RowIndex;
 
-                    int row = dataGridView1.CurrentRow.Index;
+                if (e.Clicks.ToString() != "2" && e.Y > 24 && e.Button == MouseButtons.Left && row > -1)
+                {
 
                     string id = dataGridView1[0, row].Value.ToString();
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -12,8 +13,15 @@ namespace EasyTask_Manager.Tests
             Sql("INSERT INTO projects (project) VALUES ('Home|Projects'), ('Work|Projects'), ('Garden|Home')");
             Sql("INSERT INTO context (context) VALUES ('Phone'), ('Errands')");
             AddAction("paint", "Home", "Phone", DateTime.Today.AddDays(5));
+            AddAction("sand", "Home", "Phone", DateTime.Today.AddDays(5));
             Open();
             Pick("Projects");
+        }
+
+        // The screen point at the middle of these bounds of the control.
+        private static Point middle(Control control, Rectangle bounds)
+        {
+            return OnUi(() => control.PointToScreen(new Point(bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2)));
         }
 
         // Drops the action with this id on the node, at the node's screen point, as a drag from the grid does.
@@ -23,8 +31,7 @@ namespace EasyTask_Manager.Tests
             OnUi(() =>
             {
                 TreeView tree = Field<TreeView>("tvCats");
-                Rectangle bounds = target.Bounds;
-                Point point = tree.PointToScreen(new Point(bounds.Left + bounds.Width / 2, bounds.Top + bounds.Height / 2));
+                Point point = middle(tree, target.Bounds);
                 DragEventArgs args = new DragEventArgs(new DataObject(id.ToString()), 0, point.X, point.Y, DragDropEffects.Copy, DragDropEffects.Copy);
                 typeof(frmEasyTask).GetMethod("tvCats_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { tree, args });
             });
@@ -60,6 +67,39 @@ namespace EasyTask_Manager.Tests
             Assert.Equal(DateTime.Today, Convert.ToDateTime(Query("SELECT calDate FROM actions").Rows[0][0]));
             Assert.Equal(new[] { "paint" }, Pick("Today"));
             Assert.Empty(Pick("Tomorrow"));
+        }
+
+        // A user's drag on the virtual display: press at a point of the grid, move onto the node, release.
+        private void dragWithTheMouse(Point from, String node)
+        {
+            Point to = middle(Field<TreeView>("tvCats"), Node(node).Bounds);
+            Process mouse = Process.Start("xdotool", String.Format("mousemove {0} {1} mousedown 1 sleep 0.5 mousemove {2} {3} sleep 0.5 mousemove {2} {4} sleep 0.5 mouseup 1",
+                from.X, from.Y, to.X, to.Y + 1, to.Y));
+            OnUi(() =>
+            {
+                while (!mouse.WaitForExit(20))
+                {
+                    Application.DoEvents();
+                }
+                for (int i = 0; i < 25; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+            });
+        }
+
+        [Fact]
+        public void ADragFilesTheRowUnderThePressAndAPressBelowTheRowsDragsNothing()
+        {
+            DataGridView grid = Field<DataGridView>("dataGridView1");
+
+            dragWithTheMouse(middle(grid, OnUi(() => grid.GetRowDisplayRectangle(1, false))), "Work");
+            Assert.Equal(new[] { "sand" }, Pick("Work"));
+
+            Pick("Home");
+            dragWithTheMouse(middle(grid, new Rectangle(0, grid.Height - 20, grid.Width, 0)), "Work");
+            Assert.Equal(new[] { "sand" }, Pick("Work"));
         }
     }
 }
