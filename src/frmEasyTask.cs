@@ -451,7 +451,7 @@ namespace EasyTask_Manager
             int count = actionsBindingSource.Count;
             int count2 = CompletedBS.Count;
 
-            if (count > 15 || count2 > 15)
+            if (count >= 15 || count2 >= 15)
             {
                 MessageBox.Show("Sorry. You have reach the maximun number of 15 Tasks for the demo version. Please buy the full version");
                 frmBuy buy = new frmBuy();

@@ -45,9 +45,9 @@ namespace EasyTask_Manager.Tests
         }
 
         [Fact]
-        public void PastFifteenActionsTheDemoRefusesAndOffersTheFullVersion()
+        public void AtFifteenActionsTheDemoRefusesAndOffersTheFullVersion()
         {
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < 15; i++)
             {
                 AddAction("task " + i, "Home", "None", DateTime.Today);
             }
@@ -60,7 +60,7 @@ namespace EasyTask_Manager.Tests
 
             Assert.Contains("maximun number of 15 Tasks", seen[0]);
             Assert.Equal("frmBuy", seen[1]);
-            Assert.Equal(16, Query("SELECT * FROM actions").Rows.Count);
+            Assert.Equal(15, Query("SELECT * FROM actions").Rows.Count);
         }
     
 
