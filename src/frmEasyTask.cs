@@ -36,6 +36,17 @@ namespace EasyTask_Manager
             }
         }
 
+        // In a text box, Delete and Ctrl+C delete and copy its text instead of removing and completing the action.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (Control.FromHandle(msg.HWnd) is TextBoxBase && (keyData == removeActionToolStripMenuItem.ShortcutKeys || keyData == actionCompletedToolStripMenuItem.ShortcutKeys))
+            {
+                return false;
+            }
+
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
 
         private void frmEasyTask_Load(object sender, EventArgs e)
         {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -74,6 +75,22 @@ namespace EasyTask_Manager.Tests
             {
                 throw new TargetInvocationException(error);
             }
+        }
+
+        // Runs xdotool on the virtual display, as a user's mouse and keys, while the windows take its events.
+        protected static void Xdotool(String args)
+        {
+            Process user = Process.Start("xdotool", args);
+            OnUi(() =>
+            {
+                ApplicationContext loop = new ApplicationContext();
+                System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+                int after = 0;
+                watch.Interval = 20;
+                watch.Tick += (sender, e) => { if (user.HasExited && ++after > 25) { watch.Stop(); loop.ExitThread(); } };
+                watch.Start();
+                Application.Run(loop);
+            });
         }
 
         protected static T OnUi<T>(Func<T> body)

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -73,20 +72,8 @@ namespace EasyTask_Manager.Tests
         private void dragWithTheMouse(Point from, String node)
         {
             Point to = middle(Field<TreeView>("tvCats"), Node(node).Bounds);
-            Process mouse = Process.Start("xdotool", String.Format("mousemove {0} {1} mousedown 1 sleep 0.5 mousemove {2} {3} sleep 0.5 mousemove {2} {4} sleep 0.5 mouseup 1",
+            Xdotool(String.Format("mousemove {0} {1} mousedown 1 sleep 0.5 mousemove {2} {3} sleep 0.5 mousemove {2} {4} sleep 0.5 mouseup 1",
                 from.X, from.Y, to.X, to.Y + 1, to.Y));
-            OnUi(() =>
-            {
-                while (!mouse.WaitForExit(20))
-                {
-                    Application.DoEvents();
-                }
-                for (int i = 0; i < 25; i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(20);
-                }
-            });
         }
 
         [Fact]

@@ -130,5 +130,21 @@ namespace EasyTask_Manager.Tests
 
             Assert.Equal("ask about Friday", Query("SELECT notes FROM actions WHERE description = 'call'").Rows[0][0]);
         }
+
+        [Fact]
+        public void DeleteAndCopyKeysInAPreviewTextBoxEditItsTextAndLeaveTheActions()
+        {
+            Pick("Work");
+            TextBox task = Field<TextBox>("txtPreviewAction");
+            System.Drawing.Point at = OnUi(() => task.PointToScreen(new System.Drawing.Point(5, task.Height / 2)));
+
+            Answer(Press(DialogResult.Yes));
+            Xdotool(String.Format("mousemove {0} {1} click 1 sleep 0.3 key Home shift+End ctrl+c Home Delete", at.X, at.Y));
+
+            Assert.Equal("all", OnUi(() => task.Text));
+            Assert.Equal("call", OnUi(() => Clipboard.GetText()));
+            Assert.Equal(3, Query("SELECT * FROM actions").Rows.Count);
+            Assert.Equal(0, Query("SELECT * FROM completed").Rows.Count);
+        }
     }
 }
