@@ -1149,7 +1149,7 @@ namespace EasyTask_Manager
                     {
                         var xxx = reader1[1].ToString();
 
-                        if (xxx == "12/30/1899 12:00:00 AM")
+                        if (xxx == "12/30/1899 12:00:00 AM" || xxx == "")
                         {
                             xxx = System.DateTime.MinValue.ToString();
                         }
@@ -1172,7 +1172,7 @@ namespace EasyTask_Manager
                     {
                         var xxx = reader1[12].ToString();
 
-                        if (xxx == "12/30/1899 12:00:00 AM")
+                        if (xxx == "12/30/1899 12:00:00 AM" || xxx == "")
                         {
                             xxx = System.DateTime.MinValue.ToString();
                         }
@@ -1295,7 +1295,7 @@ namespace EasyTask_Manager
 
 
 
-                var data = String.Format("email={0}&password={1}&data={2}", impE, impP, tempExp2);
+                var data = String.Format("email={0}&password={1}&data={2}", WebUtility.UrlEncode(impE), WebUtility.UrlEncode(impP), WebUtility.UrlEncode(tempExp2));
 
 
                 var importfileurl = "http://sync.taskvendor.example/etmonline/importFileWindowsV2.php";
@@ -1344,10 +1344,10 @@ namespace EasyTask_Manager
                 }
 
 
-                var data2 = String.Format("email={0}&password={1}&data={2}", impE, impP, tempExp2);
+                var data2 = String.Format("email={0}&password={1}&data={2}", WebUtility.UrlEncode(impE), WebUtility.UrlEncode(impP), WebUtility.UrlEncode(tempExp2));
 
 
-                var importfileurl2 = "http://sync.taskvendor.example/etmonline/importFile2BADV2.php?email=" + impE + "&password=" + impP;
+                var importfileurl2 = "http://sync.taskvendor.example/etmonline/importFile2BADV2.php";
 
                 WebRequest request2 = WebRequest.Create(importfileurl2);
 

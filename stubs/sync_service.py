@@ -42,18 +42,6 @@ def when(text):
         return datetime.datetime.min
 
 
-def fields(form):
-    """The body as the program sends it: email=..&password=..&data=<lines>, not URL-encoded."""
-    values = {}
-    head, _, data = form.partition("data=")
-    for pair in head.split("&"):
-        name, _, value = pair.partition("=")
-        if name:
-            values[name] = urllib.parse.unquote_plus(value)
-    values["data"] = data
-    return values
-
-
 def account(email, password):
     """The account for email, made on first use; None when the password does not match."""
     found = accounts.setdefault(email, {"password": password, "tasks": {}, "categories": [],
@@ -98,9 +86,7 @@ class Handler(BaseHTTPRequestHandler):
     def do_POST(self):
         url = urllib.parse.urlsplit(self.path)
         body = self.rfile.read(int(self.headers.get("Content-Length", 0))).decode("latin-1")
-        values = fields(body)
-        for name, value in urllib.parse.parse_qsl(url.query):
-            values.setdefault(name, value)
+        values = dict(urllib.parse.parse_qsl(body, keep_blank_values=True))
         page = url.path.rsplit("/", 1)[-1]
         if page not in ("importFileWindowsV2.php", "importFile2BADV2.php"):
             return self.reply(404, "no such page\n")
@@ -108,13 +94,13 @@ class Handler(BaseHTTPRequestHandler):
             found = account(values.get("email", ""), values.get("password", ""))
             if found is None:
                 return self.reply(403, "wrong password\n")
-            take(found, values["data"])
+            take(found, values.get("data", ""))
             self.reply(200, answer(found) if page == "importFile2BADV2.php" else "OK\n")
 
     def reply(self, status, text):
-        data = text.encode("latin-1", "replace")
+        data = text.encode("utf-8")
         self.send_response(status)
-        self.send_header("Content-Type", "text/plain")
+        self.send_header("Content-Type", "text/plain; charset=utf-8")
         self.send_header("Content-Length", str(len(data)))
         self.send_header("Connection", "close")
         self.end_headers()

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using EasyTask_Manager.Properties;
@@ -12,6 +13,7 @@ namespace EasyTask_Manager.Tests
     public sealed class SyncService : IDisposable
     {
         private readonly Process process;
+        public readonly System.Collections.Concurrent.ConcurrentQueue<String> Log = new System.Collections.Concurrent.ConcurrentQueue<String>();
 
         public SyncService()
         {
@@ -20,6 +22,7 @@ namespace EasyTask_Manager.Tests
             start.RedirectStandardOutput = true;
             start.RedirectStandardError = true;
             process = Process.Start(start);
+            process.ErrorDataReceived += (sender, e) => Log.Enqueue(e.Data ?? "");
             process.BeginErrorReadLine();
             String listening = process.StandardOutput.ReadLine();
             Environment.SetEnvironmentVariable("http_proxy", "http://" + listening.Substring(listening.LastIndexOf(' ') + 1));
@@ -34,9 +37,11 @@ namespace EasyTask_Manager.Tests
     public class SyncTests : AppTestBase, IClassFixture<SyncService>
     {
         private readonly String account = Guid.NewGuid().ToString("N") + "@example.org";
+        private readonly SyncService service;
 
         public SyncTests(SyncService service)
         {
+            this.service = service;
             Sql("INSERT INTO projects (project) VALUES ('Home|Projects')");
             Settings.Default.syncID = account;
             Settings.Default.syncPWD = "secret";
@@ -53,7 +58,7 @@ namespace EasyTask_Manager.Tests
         private String postFromAnotherClient(String lines, String page = "importFileWindowsV2.php")
         {
             return new WebClient().UploadString("http://sync.taskvendor.example/etmonline/" + page,
-                "email=" + account + "&password=secret&data=" + lines);
+                "email=" + Uri.EscapeDataString(account) + "&password=" + Uri.EscapeDataString(Settings.Default.syncPWD) + "&data=" + Uri.EscapeDataString(lines));
         }
 
         private static String at(DateTime time)
@@ -115,6 +120,25 @@ namespace EasyTask_Manager.Tests
             Assert.Contains("T~kept~", handedOut);
             Assert.DoesNotContain("T~old~", handedOut);
             Assert.DoesNotContain("T~done~", handedOut);
+        }
+
+        [Fact]
+        public void TasksAndPasswordReachTheServiceWholeAndThePasswordStaysOutOfTheAddress()
+        {
+            Settings.Default.syncPWD = "s&cret=ö";
+            AddAction("café & cake", "Home", "None", DateTime.Today);
+            Sql("INSERT INTO actions (description, dateEntered, project, context, impor, extra1) VALUES ('someday', @p0, 'Home', 'None', 3, 'None')", DateTime.Now.AddHours(-1));
+            Open();
+            int logged = service.Log.Count;
+
+            Call("syncNow");
+
+            String handedOut = postFromAnotherClient("", "importFile2BADV2.php");
+            Assert.Contains("T~café & cake~Home~None~3~" + at(DateTime.Today) + "~", handedOut);
+            Assert.Contains("T~someday~Home~None~3~0000-00-00 00:00:00~0000-00-00 00:00:00~", handedOut);
+            Assert.Equal(new object[] { "café & cake", "someday" }, Column(Query("SELECT description FROM actions")));
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => service.Log.Count >= logged + 3, 5000));
+            Assert.DoesNotContain(service.Log.Skip(logged), line => line.Contains("cret"));
         }
 
         [Fact]
