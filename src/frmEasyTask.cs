@@ -1783,8 +1783,9 @@ namespace EasyTask_Manager
                     SR2.Close();
 
                 }
-                catch (WebException)
+                catch (WebException ex)
                 {
+                    MessageBox.Show("Sync failed: " + ex.Message);
                 }
 
 
