@@ -1849,6 +1849,11 @@ namespace EasyTask_Manager
 
                 targetNode = tvCats.GetNodeAt(screenPoint);
 
+                if (targetNode == null || targetNode.Parent == null)
+                {
+                    return;
+                }
+
                 String target = targetNode.Parent.Text;
 
                 if (target == "Categories" && (targetNode.Name == "today" || targetNode.Name == "tomorrow"))
@@ -1979,7 +1984,7 @@ namespace EasyTask_Manager
 
                 int row = dataGridView1.HitTest(e.X, e.Y).RowIndex;
 
-                if (e.Clicks.ToString() != "2" && e.Y > 24 && e.Button == MouseButtons.Left && row > -1)
+                if (e.Clicks.ToString() != "2" && e.Y > 24 && e.Button == MouseButtons.Left && row > -1 && selectedCategory != "completed")
                 {
 
                     string id = dataGridView1[0, row].Value.ToString();

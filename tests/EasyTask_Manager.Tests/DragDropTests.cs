@@ -13,6 +13,7 @@ namespace EasyTask_Manager.Tests
             Sql("INSERT INTO context (context) VALUES ('Phone'), ('Errands')");
             AddAction("paint", "Home", "Phone", DateTime.Today.AddDays(5));
             AddAction("sand", "Home", "Phone", DateTime.Today.AddDays(5));
+            Sql("INSERT INTO completed (id, description, project, context, impor) VALUES (1, 'filed', 'Home', 'Phone', 1)");
             Open();
             Pick("Projects");
         }
@@ -27,10 +28,15 @@ namespace EasyTask_Manager.Tests
         private void drop(int id, String node)
         {
             TreeNode target = Node(node);
+            drop(id, OnUi(() => target.Bounds));
+        }
+
+        private void drop(int id, Rectangle bounds)
+        {
             OnUi(() =>
             {
                 TreeView tree = Field<TreeView>("tvCats");
-                Point point = middle(tree, target.Bounds);
+                Point point = middle(tree, bounds);
                 DragEventArgs args = new DragEventArgs(new DataObject(id.ToString()), 0, point.X, point.Y, DragDropEffects.Copy, DragDropEffects.Copy);
                 typeof(frmEasyTask).GetMethod("tvCats_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { tree, args });
             });
@@ -68,6 +74,16 @@ namespace EasyTask_Manager.Tests
             Assert.Empty(Pick("Tomorrow"));
         }
 
+        [Fact]
+        public void DropOnATopNodeOrBelowTheNodesChangesNothing()
+        {
+            drop(1, "Projects");
+            drop(1, "Categories");
+            drop(1, OnUi(() => new Rectangle(0, Node("Completed").Bounds.Bottom + 40, 20, 0)));
+
+            Assert.Equal(new object[] { "Home", "Phone", DateTime.Today.AddDays(5) }, Query("SELECT project, context, calDate FROM actions").Rows[0].ItemArray);
+        }
+
         // A user's drag on the virtual display: press at a point of the grid, move onto the node, release.
         private void dragWithTheMouse(Point from, String node)
         {
@@ -77,7 +93,7 @@ namespace EasyTask_Manager.Tests
         }
 
         [Fact]
-        public void ADragFilesTheRowUnderThePressAndAPressBelowTheRowsDragsNothing()
+        public void ADragFilesTheRowUnderThePressAndAPressBelowTheRowsOrInCompletedDragsNothing()
         {
             DataGridView grid = Field<DataGridView>("dataGridView1");
 
@@ -86,6 +102,10 @@ namespace EasyTask_Manager.Tests
 
             Pick("Home");
             dragWithTheMouse(middle(grid, new Rectangle(0, grid.Height - 20, grid.Width, 0)), "Work");
+            Assert.Equal(new[] { "sand" }, Pick("Work"));
+
+            Pick("Completed");
+            dragWithTheMouse(middle(grid, OnUi(() => grid.GetRowDisplayRectangle(0, false))), "Work");
             Assert.Equal(new[] { "sand" }, Pick("Work"));
         }
     }
