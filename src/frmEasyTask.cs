@@ -2416,10 +2416,9 @@ namespace EasyTask_Manager
         {
             DateTime Today = System.DateTime.Now;
 
-            DateTime Today3 = Today.ToUniversalTime();
+            DateTime Today3 = Today;
 
             DateTime dateOfAction = Convert.ToDateTime(dueDateIn);
-            dateOfAction = dateOfAction.ToUniversalTime();
 
             DateTime returnDate = dateOfAction;
 

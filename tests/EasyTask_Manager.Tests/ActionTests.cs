@@ -172,20 +172,31 @@ namespace EasyTask_Manager.Tests
             Assert.Equal(new[] { "paint" }, Pick("Completed"));
         }
 
+        // In a time zone away from UTC, as a user's machine may be.
         [Fact]
         public void CompletingARepeatingActionMovesItsDatesOn()
         {
-            AddAction("water plants", "Home", "None", DateTime.Today.AddDays(-3), "None", "D2");
-            Open();
-            Pick("Projects");
+            String zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                AddAction("water plants", "Home", "None", DateTime.Today.AddDays(-3), "None", "D2");
+                Open();
+                Pick("Projects");
 
-            Call("completeAction");
+                Call("completeAction");
 
-            DataRow row = Query("SELECT * FROM actions").Rows[0];
-            DateTime due = Convert.ToDateTime(row["dueDate"]);
-            Assert.Equal(due, Convert.ToDateTime(row["calDate"]));
-            Assert.InRange(due, DateTime.Now.AddDays(-1), DateTime.Now.AddDays(2));
-            Assert.Equal(0, Query("SELECT * FROM completed").Rows.Count);
+                DataRow row = Query("SELECT * FROM actions").Rows[0];
+                Assert.Equal(DateTime.Today.AddDays(1), Convert.ToDateTime(row["dueDate"]));
+                Assert.Equal(DateTime.Today.AddDays(1), Convert.ToDateTime(row["calDate"]));
+                Assert.Equal(0, Query("SELECT * FROM completed").Rows.Count);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         private DateTime next(String code, DateTime due)
@@ -198,7 +209,7 @@ namespace EasyTask_Manager.Tests
         {
             Open();
             DateTime past = DateTime.Today.AddDays(-20);
-            DateTime now = DateTime.Now.ToUniversalTime();
+            DateTime now = DateTime.Now;
 
             DateTime days = next("D3", past);
             Assert.InRange(days, now, now.AddDays(3));
@@ -221,7 +232,7 @@ namespace EasyTask_Manager.Tests
             Assert.InRange(secondTuesday, now, now.AddMonths(2));
 
             DateTime future = DateTime.Today.AddDays(30);
-            Assert.Equal(future.ToUniversalTime(), next("D1", future));
+            Assert.Equal(future, next("D1", future));
         }
 
         [Fact]
