@@ -279,9 +279,13 @@ namespace EasyTask_Manager
 
             DataTableReader reader = myDataTable.CreateDataReader();
 
-            string[,] complete = new string[60, 3];
-            string[,] complete2 = new string[60, 3];
+            string[,] complete = new string[myDataTable.Rows.Count, 3];
+            string[,] complete2 = new string[myDataTable.Rows.Count, 3];
 
+            if (myDataTable.Rows.Count > catsProjects.GetLength(0))
+            {
+                catsProjects = new string[myDataTable.Rows.Count, 3];
+            }
 
             int x = 0;
 
@@ -3033,8 +3037,8 @@ namespace EasyTask_Manager
 
             DataTableReader reader = myDataTable.CreateDataReader();
 
-            string[,] complete = new string[60, 3];
-            string[,] complete2 = new string[60, 3];
+            string[,] complete = new string[myDataTable.Rows.Count, 3];
+            string[,] complete2 = new string[myDataTable.Rows.Count, 3];
 
 
             int x = 0;

@@ -22,5 +22,19 @@ namespace EasyTask_Manager.Tests
             Assert.Equal(new[] { "Inbox", "Next Actions", "Older", "Today", "Tomorrow", "Next 7 Days", "Someday", "Completed" },
                 OnUi(() => { TreeNodeCollection nodes = Node("Categories").Nodes; String[] texts = new String[nodes.Count]; for (int i = 0; i < texts.Length; i++) texts[i] = nodes[i].Text; return texts; }));
         }
+
+        [Fact]
+        public void TreeAndPreviewProjectListHoldMoreThanSixtyProjects()
+        {
+            for (int i = 0; i < 160; i++)
+            {
+                Sql("INSERT INTO projects (project) VALUES (@p0)", "P" + i + "|Projects");
+            }
+
+            Open();
+
+            Assert.Equal(160, OnUi(() => Node("Projects").Nodes.Count));
+            Assert.Equal(160, OnUi(() => Field<ComboBox>("cmbPreviewProject").Items.Count));
+        }
     }
 }
