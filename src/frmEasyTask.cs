@@ -178,7 +178,7 @@ namespace EasyTask_Manager
                     if (catSelected == "older")
                     {
                         DateTime boom1 = System.DateTime.Now;
-                        DateTime boom2 = boom1.AddDays(-1);
+                        DateTime boom2 = boom1;
                         catName2 = boom2.ToShortDateString();
                         actionsBindingSource.Filter = "calDate < '" + catName2 + "'";
                     }
